@@ -1,0 +1,8 @@
+namespace Entity
+{
+    public class MyEmployeeFilter : MyEmployee
+    {
+        public MyEmployeeFilter() : base() { }
+        public MyEmployeeFilter(MyUser user) { }
+    }
+}

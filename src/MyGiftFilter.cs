@@ -1,0 +1,7 @@
+namespace Entity
+{
+    public class MyGiftFilter : MyGift
+    {
+        public string Keyword { get; set; }
+    }
+}
