@@ -73,11 +73,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return ai;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ai = value;
 			}
 		}
 
@@ -86,11 +87,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return aj;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				aj = value;
 			}
 		}
 
@@ -99,11 +101,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return ak;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ak = value;
 			}
 		}
 
@@ -112,11 +115,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return al;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				al = value;
 			}
 		}
 
@@ -125,11 +129,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return am;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				am = value;
 			}
 		}
 
@@ -138,11 +143,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return an;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				an = value;
 			}
 		}
 
@@ -151,11 +157,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return ao;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ao = value;
 			}
 		}
 
@@ -164,11 +171,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return ap;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ap = value;
 			}
 		}
 
@@ -177,11 +185,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return aq;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				aq = value;
 			}
 		}
 
@@ -190,11 +199,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return ar;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ar = value;
 			}
 		}
 
@@ -203,11 +213,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return at;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				at = value;
 			}
 		}
 
@@ -216,11 +227,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return au;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				au = value;
 			}
 		}
 
@@ -229,11 +241,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return av;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				av = value;
 			}
 		}
 
@@ -242,11 +255,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return aw;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				aw = value;
 			}
 		}
 
@@ -255,11 +269,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return ax;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ax = value;
 			}
 		}
 
@@ -268,11 +283,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return ay;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ay = value;
 			}
 		}
 
@@ -281,11 +297,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return az;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				az = value;
 			}
 		}
 
@@ -294,11 +311,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return ba;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				ba = value;
 			}
 		}
 
@@ -307,11 +325,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return bb;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				bb = value;
 			}
 		}
 
@@ -320,11 +339,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return bc;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				bc = value;
 			}
 		}
 
@@ -333,11 +353,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0m;
+				return bd;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				bd = value;
 			}
 		}
 
