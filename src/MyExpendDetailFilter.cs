@@ -5,7 +5,7 @@ namespace Entity
     public class MyExpendDetailFilter : MyExpendDetail
     {
         public MyExpendDetailFilter() { }
-        public MyExpendDetailFilter(MyUser user) { }
+        public MyExpendDetailFilter(MyUser user) { Store = user.Store; }
         public DateTime? CreateTimeMin { get; set; }
         public DateTime? CreateTimeMax { get; set; }
         public decimal? AmountMin { get; set; }

@@ -6,7 +6,7 @@ namespace Entity
     {
         public MyScoreGiftFilter() { }
 
-        public MyScoreGiftFilter(MyUser user) { }
+        public MyScoreGiftFilter(MyUser user) { Store = user.Store; }
 
         public string Keyword { get; set; }
 

@@ -3,6 +3,6 @@ namespace Entity
     public class MyEmployeeFilter : MyEmployee
     {
         public MyEmployeeFilter() : base() { }
-        public MyEmployeeFilter(MyUser user) { }
+        public MyEmployeeFilter(MyUser user) { Store = user.Store; }
     }
 }

@@ -5,7 +5,7 @@ namespace Entity
     public class MyRechargeFilter : MyRecharge
     {
         public MyRechargeFilter() : base() { }
-        public MyRechargeFilter(MyUser user) { }
+        public MyRechargeFilter(MyUser user) { Store = user.Store; }
         public DateTime? CreateTimeMin { get; set; }
         public DateTime? CreateTimeMax { get; set; }
 

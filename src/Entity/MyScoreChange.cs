@@ -12,6 +12,7 @@ namespace Entity
 
         public MyScoreChangeFilter(MyUser user)
         {
+            Store = user.Store;
         }
 
         private string keyword;

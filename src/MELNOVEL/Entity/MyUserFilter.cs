@@ -10,6 +10,7 @@ namespace Entity
 
         public MyMemberFilter(MyUser user)
         {
+            Store = user.Store;
         }
 
         public DateTime? CreateTimeMin { get; set; }

@@ -14,6 +14,7 @@ namespace Entity
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MyMeteringFilter(MyUser user)
         {
+            this.Store = user.Store;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,6 +14,7 @@ namespace Entity
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MyOrderFilter(MyUser user)
         {
+            this.Store = user.Store;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
