@@ -25,7 +25,7 @@ namespace Entity
         public string GetPayTypes()
         {
             StringBuilder payWay = new StringBuilder();
-            if (!string.IsNullOrWhiteSpace(PayType1.ToString()))
+            if (PayType1 != PayType.None)
             {
                 payWay.Append(this.PayType1.GetDescription());
                 if (PayValue1 > 0)
@@ -33,7 +33,7 @@ namespace Entity
                     payWay.Append("(￥" + this.PayValue1 + ")");
                 }
             }
-            if (!string.IsNullOrWhiteSpace(PayType2.ToString()))
+            if (PayType2 != PayType.None)
             {
                 if (payWay.Length > 0)
                 {

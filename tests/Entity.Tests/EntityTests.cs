@@ -20,6 +20,12 @@ public class EntityTests
 
         order.PayValue2 = 0;
         Assert.Equal("现金(￥30),储值卡", order.GetPayTypes());
+
+        order.PayType2 = PayType.None;
+        Assert.Equal("现金(￥30)", order.GetPayTypes());
+
+        order = new MyOrder { PayType2 = PayType.Weixin, PayValue2 = 20 };
+        Assert.Equal("微信(￥20)", order.GetPayTypes());
     }
 
     [Fact]
