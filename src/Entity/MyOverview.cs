@@ -6,79 +6,79 @@ namespace Entity
 	public class MyOverview
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ai;
+		private int _MemberNewCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int aj;
+		private int _MemberOrderCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ak;
+		private int _MemberSankeCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int al;
+		private int _RechargeCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal am;
+		private decimal _RechargeAmount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal an;
+		private decimal _RechargePaidIn;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ao;
+		private int _MeteringCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal ap;
+		private decimal _MeteringAmount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private double aq;
+		private double _MeteringSumCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ar;
+		private int _OrderMemberCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal at;
+		private decimal _OrderMemberAmount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int au;
+		private int _OrderSankeCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal av;
+		private decimal _OrderSankeAmount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal aw;
+		private decimal _OrderFreeAmount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ax;
+		private int _ExpendCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal ay;
+		private decimal _ExpendAmount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int az;
+		private int _MemberCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal ba;
+		private decimal _MemberAmount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal bb;
+		private decimal _MemberScore;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int bc;
+		private int _MemberMeteringCount;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private decimal bd;
+		private decimal _MemberMeteringAmount;
 
 		public int MemberNewCount
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ai;
+				return _MemberNewCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ai = value;
+				_MemberNewCount = value;
 			}
 		}
 
@@ -87,12 +87,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return aj;
+				return _MemberOrderCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				aj = value;
+				_MemberOrderCount = value;
 			}
 		}
 
@@ -101,12 +101,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ak;
+				return _MemberSankeCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ak = value;
+				_MemberSankeCount = value;
 			}
 		}
 
@@ -115,12 +115,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return al;
+				return _RechargeCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				al = value;
+				_RechargeCount = value;
 			}
 		}
 
@@ -129,12 +129,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return am;
+				return _RechargeAmount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				am = value;
+				_RechargeAmount = value;
 			}
 		}
 
@@ -143,12 +143,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return an;
+				return _RechargePaidIn;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				an = value;
+				_RechargePaidIn = value;
 			}
 		}
 
@@ -157,12 +157,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ao;
+				return _MeteringCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ao = value;
+				_MeteringCount = value;
 			}
 		}
 
@@ -171,12 +171,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ap;
+				return _MeteringAmount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ap = value;
+				_MeteringAmount = value;
 			}
 		}
 
@@ -185,12 +185,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return aq;
+				return _MeteringSumCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				aq = value;
+				_MeteringSumCount = value;
 			}
 		}
 
@@ -199,12 +199,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ar;
+				return _OrderMemberCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ar = value;
+				_OrderMemberCount = value;
 			}
 		}
 
@@ -213,12 +213,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return at;
+				return _OrderMemberAmount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				at = value;
+				_OrderMemberAmount = value;
 			}
 		}
 
@@ -227,12 +227,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return au;
+				return _OrderSankeCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				au = value;
+				_OrderSankeCount = value;
 			}
 		}
 
@@ -241,12 +241,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return av;
+				return _OrderSankeAmount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				av = value;
+				_OrderSankeAmount = value;
 			}
 		}
 
@@ -255,12 +255,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return aw;
+				return _OrderFreeAmount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				aw = value;
+				_OrderFreeAmount = value;
 			}
 		}
 
@@ -269,12 +269,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ax;
+				return _ExpendCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ax = value;
+				_ExpendCount = value;
 			}
 		}
 
@@ -283,12 +283,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ay;
+				return _ExpendAmount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ay = value;
+				_ExpendAmount = value;
 			}
 		}
 
@@ -297,12 +297,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return az;
+				return _MemberCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				az = value;
+				_MemberCount = value;
 			}
 		}
 
@@ -311,12 +311,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ba;
+				return _MemberAmount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				ba = value;
+				_MemberAmount = value;
 			}
 		}
 
@@ -325,12 +325,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return bb;
+				return _MemberScore;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				bb = value;
+				_MemberScore = value;
 			}
 		}
 
@@ -339,12 +339,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return bc;
+				return _MemberMeteringCount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				bc = value;
+				_MemberMeteringCount = value;
 			}
 		}
 
@@ -353,12 +353,12 @@ namespace Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return bd;
+				return _MemberMeteringAmount;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				bd = value;
+				_MemberMeteringAmount = value;
 			}
 		}
 
