@@ -102,24 +102,24 @@ namespace Entity
             return "删除计次，" + MeteringValues(mete);
         }
 
-        public static string LogGetContentForScoreChangeInsert(MyScoreChange rech)
+        public static string LogGetContentForScoreChangeInsert(MyScoreChange scoreChange)
         {
-            return "新增积分变更，" + ScoreChangeValues(rech);
+            return "新增积分变更，" + ScoreChangeValues(scoreChange);
         }
 
-        public static string LogGetContentForScoreChangeDelete(MyScoreChange rech)
+        public static string LogGetContentForScoreChangeDelete(MyScoreChange scoreChange)
         {
-            return "删除积分变更，" + ScoreChangeValues(rech);
+            return "删除积分变更，" + ScoreChangeValues(scoreChange);
         }
 
-        public static string LogGetContentForScoreGiftInsert(MyScoreGift mete)
+        public static string LogGetContentForScoreGiftInsert(MyScoreGift scoreGift)
         {
-            return "新增积分兑换，" + ScoreGiftValues(mete);
+            return "新增积分兑换，" + ScoreGiftValues(scoreGift);
         }
 
-        public static string LogGetContentForScoreGiftDelete(MyScoreGift mete)
+        public static string LogGetContentForScoreGiftDelete(MyScoreGift scoreGift)
         {
-            return "删除积分兑换，" + ScoreGiftValues(mete);
+            return "删除积分兑换，" + ScoreGiftValues(scoreGift);
         }
 
         public static string LogGetContentForExpendDetailInsert(MyExpendDetail detail)
@@ -244,14 +244,14 @@ namespace Entity
             return Values("会员", MemberName(mete.Member), "商品", mete.Goods.Name, "次数", mete.Count, "金额", mete.Amount, "支付方式", mete.PayType);
         }
 
-        private static string ScoreChangeValues(MyScoreChange rech)
+        private static string ScoreChangeValues(MyScoreChange scoreChange)
         {
-            return Values("会员", MemberName(rech.Member), "类型", rech.Type, "积分", rech.Value, "说明", rech.Desc);
+            return Values("会员", MemberName(scoreChange.Member), "类型", scoreChange.Type, "积分", scoreChange.Value, "说明", scoreChange.Desc);
         }
 
-        private static string ScoreGiftValues(MyScoreGift mete)
+        private static string ScoreGiftValues(MyScoreGift scoreGift)
         {
-            return Values("会员", MemberName(mete.Member), "礼品", mete.Gift.Name, "数量", mete.Count, "积分", mete.Score);
+            return Values("会员", MemberName(scoreGift.Member), "礼品", scoreGift.Gift.Name, "数量", scoreGift.Count, "积分", scoreGift.Score);
         }
 
         private static string ExpendDetailValues(MyExpendDetail detail)
