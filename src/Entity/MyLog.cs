@@ -295,13 +295,13 @@ namespace Entity
             for (int i = 0; i < namesAndValues.Length; i += 2)
             {
                 object value = namesAndValues[i + 1];
-                if (value is Enum)
+                if (value is Enum enumValue)
                 {
-                    value = ((Enum)value).GetDescription();
+                    value = enumValue.GetDescription();
                 }
-                else if (value is bool)
+                else if (value is bool boolValue)
                 {
-                    value = (bool)value ? "是" : "否";
+                    value = boolValue ? "是" : "否";
                 }
                 items.Add(namesAndValues[i] + "：" + value);
             }
